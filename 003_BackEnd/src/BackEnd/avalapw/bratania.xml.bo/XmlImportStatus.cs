@@ -1,0 +1,13 @@
+namespace BRATANIA.BO
+{
+	public enum XmlImportStatus
+	{
+		None,
+		PathNotFound,
+		FileNotFound,
+		AccessVoilation,
+		ValidationError,
+        GeneralError,
+		OK
+	}
+}

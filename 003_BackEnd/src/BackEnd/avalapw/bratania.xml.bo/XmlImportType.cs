@@ -1,0 +1,9 @@
+namespace BRATANIA.BO
+{
+	public enum XmlImportType
+	{
+		None,
+		Arkusz,
+		Slowniki
+	}
+}
