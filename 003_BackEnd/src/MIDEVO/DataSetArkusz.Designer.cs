@@ -4,12 +4,8 @@ namespace BRATANIA.BO {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetArkusz")]
     public partial class DataSetArkusz : global::System.Data.DataSet {
 
-        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class InwentaryzacjaDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
         
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -71,32 +67,32 @@ namespace BRATANIA.BO {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.g != null)) {
-                    this.g(this, new InwentaryzacjaRowChangeEvent(((InwentaryzacjaRow)(e.Row)), e.Action));
+                if ((this.inwentaryzacjaRowChanged != null)) {
+                    this.inwentaryzacjaRowChanged(this, new InwentaryzacjaRowChangeEvent(((InwentaryzacjaRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.f != null)) {
-                    this.f(this, new InwentaryzacjaRowChangeEvent(((InwentaryzacjaRow)(e.Row)), e.Action));
+                if ((this.inwentaryzacjaRowChanging != null)) {
+                    this.inwentaryzacjaRowChanging(this, new InwentaryzacjaRowChangeEvent(((InwentaryzacjaRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.i != null)) {
-                    this.i(this, new InwentaryzacjaRowChangeEvent(((InwentaryzacjaRow)(e.Row)), e.Action));
+                if ((this.inwentaryzacjaRowDeleted != null)) {
+                    this.inwentaryzacjaRowDeleted(this, new InwentaryzacjaRowChangeEvent(((InwentaryzacjaRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.h != null)) {
-                    this.h(this, new InwentaryzacjaRowChangeEvent(((InwentaryzacjaRow)(e.Row)), e.Action));
+                if ((this.inwentaryzacjaRowDeleting != null)) {
+                    this.inwentaryzacjaRowDeleting(this, new InwentaryzacjaRowChangeEvent(((InwentaryzacjaRow)(e.Row)), e.Action));
                 }
             }
             
@@ -688,6 +684,68 @@ namespace BRATANIA.BO {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void RemovePozycjeRow(PozycjeRow row) {
                 this.Rows.Remove(row);
+            }
+
+            public void FromXml(System.Xml.XmlNode pozNode)
+            {
+                PozycjeRow pRow = NewPozycjeRow();
+
+                pRow.DBID = ParseIntAttribute(pozNode, "DBID");
+                pRow.LP = ParseIntAttribute(pozNode, "LP");
+                pRow.StanStwierdzony = ParseIntAttribute(pozNode, "StanStwierdzony");
+                pRow.StanKsiegowy = ParseIntAttribute(pozNode, "StanKsiegowy");
+                pRow.Numeracja = ParseIntAttribute(pozNode, "Numeracja");
+                pRow.NumerLicznik = ParseIntAttribute(pozNode, "NumerLicznik");
+                pRow.NumerInwentarzowy = pozNode.Attributes["NumerInwentarzowy"].Value;
+                pRow.Indeks = pozNode.Attributes["Indeks"].Value;
+                pRow.Nazwa = pozNode.Attributes["Nazwa"].Value;
+                pRow.PomieszczeniePrzed = ParseIntAttribute(pozNode, "PomieszczeniePrzed");
+                pRow.PomieszczeniePo = ParseIntAttribute(pozNode, "PomieszczeniePo");
+                pRow.Ksiega = ParseIntAttribute(pozNode, "Ksiega");
+                if (pozNode.Attributes["NumerFabryczny"] != null) pRow.NumerFabryczny = pozNode.Attributes["NumerFabryczny"].Value;
+                if (pozNode.Attributes["KodKreskowy"] != null) pRow.KodKreskowy = pozNode.Attributes["KodKreskowy"].Value;
+                pRow.Odpowiedzialni = pozNode.Attributes["Odpowiedzialni"].Value;
+                pRow.Rozchodowano = ParseIntAttribute(pozNode, "Rozchodowano");
+                pRow.Przychodowano = ParseIntAttribute(pozNode, "Przychodowano");
+                pRow.Cena = ParseDecimalAttribute(pozNode, "Cena");
+                pRow.Zmiana = ParseBoolAttribute(pozNode, "Zmiana");
+                if (pozNode.Attributes["id_ispoz"] != null) pRow.id_ispoz = ParseIntAttribute(pozNode, "id_ispoz");
+                if (pozNode.Attributes["poz"] != null) pRow.poz = ParseIntAttribute(pozNode, "poz");
+
+                AddPozycjeRow(pRow);
+            }
+
+            public void ToXml(System.Xml.XmlElement arkusz, System.Xml.XmlDocument owner)
+            {
+                foreach (PozycjeRow row in this.Rows)
+                {
+                    if (row.RowState == System.Data.DataRowState.Deleted)
+                        continue;
+
+                    System.Xml.XmlElement nPoz = owner.CreateElement("Pozycja");
+                    nPoz.SetAttribute("DBID", row.DBID.ToString());
+                    nPoz.SetAttribute("LP", row.LP.ToString());
+                    nPoz.SetAttribute("StanStwierdzony", row.StanStwierdzony.ToString());
+                    nPoz.SetAttribute("StanKsiegowy", row.StanKsiegowy.ToString());
+                    nPoz.SetAttribute("Numeracja", row.Numeracja.ToString());
+                    nPoz.SetAttribute("NumerLicznik", row.NumerLicznik.ToString());
+                    nPoz.SetAttribute("NumerInwentarzowy", row.NumerInwentarzowy);
+                    nPoz.SetAttribute("Indeks", row.Indeks);
+                    nPoz.SetAttribute("Nazwa", row.Nazwa);
+                    nPoz.SetAttribute("PomieszczeniePrzed", row.PomieszczeniePrzed.ToString());
+                    nPoz.SetAttribute("PomieszczeniePo", row.PomieszczeniePo.ToString());
+                    nPoz.SetAttribute("Ksiega", row.Ksiega.ToString());
+                    if (!row.IsNumerFabrycznyNull()) nPoz.SetAttribute("NumerFabryczny", row.NumerFabryczny);
+                    if (!row.IsKodKreskowyNull()) nPoz.SetAttribute("KodKreskowy", row.KodKreskowy);
+                    nPoz.SetAttribute("Odpowiedzialni", row.Odpowiedzialni);
+                    nPoz.SetAttribute("Rozchodowano", row.Rozchodowano.ToString());
+                    nPoz.SetAttribute("Przychodowano", row.Przychodowano.ToString());
+                    nPoz.SetAttribute("Cena", row.Cena.ToString(System.Globalization.CultureInfo.InvariantCulture));
+                    nPoz.SetAttribute("Zmiana", row.Zmiana.ToString().ToLower());
+                    if (!row.Isid_ispozNull()) nPoz.SetAttribute("id_ispoz", row.id_ispoz.ToString());
+                    if (!row.IspozNull()) nPoz.SetAttribute("poz", row.poz.ToString());
+                    arkusz.AppendChild(nPoz);
+                }
             }
         }
 

@@ -22,6 +22,7 @@ namespace BRATANIA.BO
             
             if (promptForFile)
             {
+                dialog.SelectedFile = dsArk.SourceFile;
                 dialog.Show();
                 if (dialog.Aborted)
                     return false;
@@ -49,6 +50,10 @@ namespace BRATANIA.BO
 
     public static class GUIControl
     {
+        /// <summary>
+        /// Zwraca aktualny kolor czcionki w datagridview pozycji w arkuszu.<br/>
+        /// Wyróżnia pozycje wprowadzone oraz niedobory.
+        /// </summary>
         public static System.Drawing.Color GetForeColor(DataSetArkusz.PozycjeRow poz)
         {
             if (poz.DBID < 0)

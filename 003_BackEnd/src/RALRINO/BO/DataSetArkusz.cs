@@ -6,9 +6,6 @@ namespace BRATANIA.BO {
     /// <summary>
     ///Represents a strongly typed in-memory cache of data.
     ///</summary>
-    [global::System.ComponentModel.DesignerCategoryAttribute("code")]
-    [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedDataSetSchema")]
-    [global::System.Xml.Serialization.XmlRootAttribute("DataSetArkusz")]
     public partial class DataSetArkusz : global::System.Data.DataSet {
         private ArkuszDataTable tableArkusz;
         private InwentaryzacjaDataTable tableInwentaryzacja;
@@ -38,6 +35,7 @@ namespace BRATANIA.BO {
             global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
             base.Tables.CollectionChanged += schemaChangedHandler1;
             base.Relations.CollectionChanged += schemaChangedHandler1;
+            this.Pozycje.PozycjeRowDeleting += new PozycjeRowChangeEventHandler(this.Pozycje_PozycjeRowDeleting);
             this.EndInit();
         }
         

@@ -5,6 +5,58 @@ namespace BRATANIA.BO {
         ///</summary>
         public partial class FormatDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
 
+            private global::System.Data.DataColumn columnNumer;
+
+            private global::System.Data.DataColumn columnTyp;
+
+            private global::System.Data.DataColumn columnTekst;
+
+            private FormatRowChangeEventHandler al;
+
+            private FormatRowChangeEventHandler am;
+
+            private FormatRowChangeEventHandler an;
+
+            private FormatRowChangeEventHandler ao;
+
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public FormatDataTable() {
+                this.TableName = "Format";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal FormatDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NumerColumn {
+                get {
+                    return this.columnNumer;
+                }
+            }
+
+			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TypColumn {
+                get {
+                    return this.columnTyp;
+                }
+            }
+
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public global::System.Data.DataColumn TekstColumn {
                 get {

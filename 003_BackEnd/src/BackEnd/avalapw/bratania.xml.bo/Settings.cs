@@ -39,7 +39,7 @@ namespace BRATANIA.BO
             RegistryKey key = Registry.LocalMachine.OpenSubKey(REGISTRY_PATH, true);
             if (key == null)
                 key = Registry.LocalMachine.CreateSubKey(REGISTRY_PATH);
-            xmlPath = key.GetValue(REGISTRY_KEY, String.Empty).ToString().TrimEnd(new char[] {'\\'}) + "\\";
+            xmlPath = key.GetValue(REGISTRY_KEY, String.Empty).ToString().TrimEnd(new char[] {System.IO.Path.DirectorySeparatorChar}) + System.IO.Path.DirectorySeparatorChar;
         }
 
         public void Save()
@@ -56,7 +56,7 @@ namespace BRATANIA.BO
             }
             set
             {
-                xmlPath = value.TrimEnd(new char[] { '\\' }) + "\\";
+                xmlPath = value.TrimEnd(new char[] { System.IO.Path.DirectorySeparatorChar }) + System.IO.Path.DirectorySeparatorChar;
             }
         }
 	}
