@@ -83,6 +83,52 @@ namespace BRATANIA.Tests
         }
     }
 
+    /// <summary>
+    /// Raz obsługuje pierwsze otwarte okno o podanej nazwie typu (także okna modalne);
+    /// wyjątek obsługi zamyka okno i wraca przy Dispose.
+    /// </summary>
+    public sealed class Okno : IDisposable
+    {
+        private readonly Timer timer = new Timer();
+        private Exception blad;
+        public bool Obsluzone;
+
+        public Okno(string typ, Action<Form> akcja)
+        {
+            timer.Interval = 50;
+            timer.Tick += (s, e) =>
+            {
+                Form okno = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o.GetType().Name == typ && o.Visible);
+                if (okno == null || Obsluzone)
+                    return;
+                Obsluzone = true;
+                try
+                {
+                    akcja(okno);
+                }
+                catch (Exception ex)
+                {
+                    blad = ex;
+                    okno.Close();
+                }
+            };
+            timer.Start();
+        }
+
+        public static T Kontrolka<T>(Control okno, string nazwa) where T : Control
+        {
+            return (T)okno.Controls.Find(nazwa, true).Single();
+        }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+            if (blad != null)
+                throw new InvalidOperationException("Obsługa okna nie powiodła się", blad);
+        }
+    }
+
     public class FolderDialogTestowy : IFolderDialog
     {
         public Queue<string> Wybory = new Queue<string>();

@@ -36,7 +36,7 @@ namespace BRATANIA.WinGui
 		/// </summary>
 		public bool Aborted
 		{
-			get { return result==DialogResult.Abort;}
+			get { return result!=DialogResult.OK;}
 		}
 
 		/// <summary>

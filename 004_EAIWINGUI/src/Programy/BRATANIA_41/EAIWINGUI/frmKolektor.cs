@@ -274,7 +274,7 @@ namespace BRATANIA.WinGui
 				int stanKsiegowy = 0;
 				decimal cena = 0.00M;
 
-				foreach(DataSetArkusz.PozycjeRow r in arkusz.Pozycje) {
+				foreach(DataSetArkusz.PozycjeRow r in arkusz.Pozycje.Select()) {
 					if ( r.KodKreskowy == kodAfterConvert ) {
 						buttonAddNewCode.Enabled = true;
 						int lp = r.LP;
@@ -357,7 +357,7 @@ namespace BRATANIA.WinGui
 			textBoxCurrentBarCode.Focus();
 			buttonAddNewCode.Enabled = false;
 			if ( checkBoxAddAfterRead.Checked ) {
-				foreach(DataSetArkusz.PozycjeRow r in arkusz.Pozycje) {
+				foreach(DataSetArkusz.PozycjeRow r in arkusz.Pozycje.Select()) {
 					if ( r.KodKreskowy.Trim()==kodAfterConvert ) {
 						pozycja = r;
 						break;

@@ -4,7 +4,7 @@ using System.Windows.Forms;
 
 namespace BRATANIA.PdaGui
 {
-    public class BRATANIAColumnStyle : DataGridColumnStyle
+    public class BRATANIAColumnStyle : DataGridTextBoxColumn
     {
         System.Drawing.Font font;
         System.Drawing.Color selFore;
