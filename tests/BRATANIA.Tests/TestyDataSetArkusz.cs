@@ -90,6 +90,7 @@ namespace BRATANIA.Tests
             Assert.Equal(0, pierwsza.StanKsiegowy);
             Assert.Equal(11, pierwsza.PomieszczeniePo);
             Assert.Equal("S/000008/" + rok, pierwsza.NumerInwentarzowy);
+            Assert.Equal(8, pierwsza.NumerLicznik);
             Assert.True(pierwsza.Zmiana);
             var druga = ds.Pozycje.FindByLP(4);
             Assert.Equal(-2, druga.DBID);

@@ -1,3 +1,4 @@
+using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
 using BRATANIA.WinGui;
@@ -43,6 +44,27 @@ namespace BRATANIA.Tests
                 kod.Text = "5555";
                 Assert.False(dodaj.Enabled);
                 Assert.StartsWith("Pozycji o tym kodzie kreskowym w danych arkusza nie znaleziono!", info.Text);
+            }
+        }
+
+        [Fact]
+        public void Kolektor_czyta_pozycje_bez_numeru_fabrycznego_i_kodu_kreskowego()
+        {
+            string katalog = Pomoc.KopiaDanych("SLOWNIKI.INO", "ARKUSZ2.INO");
+            using (var okno = new frmKolektor(Pomoc.Wczytaj(katalog, "ARKUSZ2.INO")))
+            {
+                okno.Show();
+                okno.Controls["textBoxCurrentBarCode"].Text = "2001";
+                Assert.Contains("Numer fabryczny: \r\n", okno.Controls["textBoxCurrentCodeInfo"].Text);
+            }
+
+            string plik = Path.Combine(katalog, "ARKUSZ2.INO");
+            File.WriteAllText(plik, File.ReadAllText(plik).Replace(" KodKreskowy=\"2001\"", ""));
+            using (var okno = new frmKolektor(Pomoc.Wczytaj(katalog, "ARKUSZ2.INO")))
+            {
+                okno.Show();
+                okno.Controls["textBoxCurrentBarCode"].Text = "99999";
+                Assert.StartsWith("Pozycji o tym kodzie kreskowym w danych arkusza nie znaleziono!", okno.Controls["textBoxCurrentCodeInfo"].Text);
             }
         }
     }

@@ -702,8 +702,8 @@ namespace BRATANIA.BO {
                 pRow.PomieszczeniePrzed = ParseIntAttribute(pozNode, "PomieszczeniePrzed");
                 pRow.PomieszczeniePo = ParseIntAttribute(pozNode, "PomieszczeniePo");
                 pRow.Ksiega = ParseIntAttribute(pozNode, "Ksiega");
-                if (pozNode.Attributes["NumerFabryczny"] != null) pRow.NumerFabryczny = pozNode.Attributes["NumerFabryczny"].Value;
-                if (pozNode.Attributes["KodKreskowy"] != null) pRow.KodKreskowy = pozNode.Attributes["KodKreskowy"].Value;
+                pRow.NumerFabryczny = pozNode.Attributes["NumerFabryczny"] != null ? pozNode.Attributes["NumerFabryczny"].Value : string.Empty;
+                pRow.KodKreskowy = pozNode.Attributes["KodKreskowy"] != null ? pozNode.Attributes["KodKreskowy"].Value : string.Empty;
                 pRow.Odpowiedzialni = pozNode.Attributes["Odpowiedzialni"].Value;
                 pRow.Rozchodowano = ParseIntAttribute(pozNode, "Rozchodowano");
                 pRow.Przychodowano = ParseIntAttribute(pozNode, "Przychodowano");

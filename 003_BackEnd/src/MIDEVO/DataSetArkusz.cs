@@ -672,7 +672,7 @@ namespace BRATANIA.BO {
             pRow.StanStwierdzony = ilosc;
             pRow.StanKsiegowy = 0;
             pRow.Numeracja = numRow.DBID;
-            pRow.NumerLicznik = numRow.Licznik++;
+            pRow.NumerLicznik = ++numRow.Licznik;
             pRow.NumerInwentarzowy = GetNewISInwNr(numRow);
             pRow.Indeks = indeks;
             pRow.Nazwa = nazwa;
