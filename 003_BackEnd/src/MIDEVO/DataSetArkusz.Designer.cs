@@ -735,8 +735,8 @@ namespace BRATANIA.BO {
                     nPoz.SetAttribute("PomieszczeniePrzed", row.PomieszczeniePrzed.ToString());
                     nPoz.SetAttribute("PomieszczeniePo", row.PomieszczeniePo.ToString());
                     nPoz.SetAttribute("Ksiega", row.Ksiega.ToString());
-                    if (!row.IsNumerFabrycznyNull()) nPoz.SetAttribute("NumerFabryczny", row.NumerFabryczny);
-                    if (!row.IsKodKreskowyNull()) nPoz.SetAttribute("KodKreskowy", row.KodKreskowy);
+                    nPoz.SetAttribute("NumerFabryczny", row.NumerFabryczny);
+                    nPoz.SetAttribute("KodKreskowy", row.KodKreskowy);
                     nPoz.SetAttribute("Odpowiedzialni", row.Odpowiedzialni);
                     nPoz.SetAttribute("Rozchodowano", row.Rozchodowano.ToString());
                     nPoz.SetAttribute("Przychodowano", row.Przychodowano.ToString());

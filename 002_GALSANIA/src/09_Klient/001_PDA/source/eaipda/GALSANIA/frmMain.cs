@@ -27,6 +27,7 @@ namespace BRATANIA.PdaGui
 
 		#region Zmienne wewnętrzne
 			FolderControler folderControler;
+			FileControler fileControler;
 			DataSetArkusz dsArk;
 		#endregion
 
@@ -223,6 +224,7 @@ namespace BRATANIA.PdaGui
 		{
 			InitializeComponent();
 			folderControler = new FolderControler(new BRATANIA.WinGui.FolderDialog(folderBrowserDialog, this));
+			fileControler = new FileControler(new BRATANIA.WinGui.SaveDialog(saveFileDialog, this));
 		}
 
 		#region IProgress
@@ -291,7 +293,7 @@ namespace BRATANIA.PdaGui
 				DataSetArkusz.PomieszczeniaRow po = poz.PomieszczeniaRowByPomieszczeniaPoPozycje;
 				dsArk.PDAView.AddPDAViewRow(poz.LP, poz.StanStwierdzony, poz.StanKsiegowy, poz.NumerInwentarzowy, poz.Indeks,
 					przed==null?string.Empty:przed.Opis, po==null?string.Empty:po.Opis,
-					poz.IsKodKreskowyNull()?string.Empty:poz.KodKreskowy, poz.IsNumerFabrycznyNull()?string.Empty:poz.NumerFabryczny);
+					poz.KodKreskowy, poz.NumerFabryczny);
 			}
 			dataGridSpis.DataSource = dsArk.PDAView;
 		}
@@ -300,7 +302,7 @@ namespace BRATANIA.PdaGui
 		{
 			if ( dsArk==null || !dsArk.NeedToSave )
 				return true;
-			return new FileControler(new BRATANIA.WinGui.SaveDialog(saveFileDialog, this)).Save(dsArk, false);
+			return fileControler.Save(dsArk, false);
 		}
 		#endregion
 
@@ -349,7 +351,7 @@ namespace BRATANIA.PdaGui
 
 		private void buttonZapisz_Click(object sender, EventArgs e)
 		{
-			new FileControler(new BRATANIA.WinGui.SaveDialog(saveFileDialog, this)).Save(dsArk, true);
+			fileControler.Save(dsArk, true);
 			OdswiezWidok();
 		}
 
