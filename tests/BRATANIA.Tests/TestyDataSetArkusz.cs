@@ -150,6 +150,7 @@ namespace BRATANIA.Tests
         [InlineData("", "Szafa", false)]
         [InlineData("1SZF", "Szafa", false)]
         [InlineData("SZ-F", "Szafa", false)]
+        [InlineData("SZAFĄ", "Szafa", false)]
         [InlineData("SZF", " ", false)]
         [InlineData("KRZ", "Krzesło", false)]
         [InlineData("SZF", "Szafa", true)]

@@ -18,16 +18,20 @@ namespace BRATANIA.Tests
             Directory.CreateDirectory(bezSlownika);
             File.Copy(Path.Combine(dobry, "ARKUSZ1.INO"), Path.Combine(bezSlownika, "ARKUSZ1.INO"));
 
+            string bezPoprawnych = Pomoc.NowyKatalog();
+            File.WriteAllText(Path.Combine(bezPoprawnych, "INNY.INO"), "<root Typ=\"Inny\" />");
+
             var dialog = new FolderDialogTestowy();
-            foreach (string katalog in new[] { "", Path.Combine(dobry, "brak"), Pomoc.NowyKatalog(), dwaSlowniki, bezSlownika, Pomoc.KopiaDanych("SLOWNIKI.INO"), dobry })
+            foreach (string katalog in new[] { "", Path.Combine(dobry, "brak"), Pomoc.NowyKatalog(), bezPoprawnych, dwaSlowniki, bezSlownika, Pomoc.KopiaDanych("SLOWNIKI.INO"), dobry })
                 dialog.Wybory.Enqueue(katalog);
             var fc = new FolderControler(dialog);
             using (var komunikaty = new Komunikaty())
             {
                 Assert.True(fc.ListFiles(true));
-                Assert.Equal(6, komunikaty.Liczba);
+                Assert.Equal(7, komunikaty.Liczba);
             }
             Assert.Equal(new[] { null, "Podaj katalog", "Katalog nie istnieje",
+                "Nie znaleziono prawidłowych plików. Podaj inny katalog.",
                 "Nie znaleziono prawidłowych plików. Podaj inny katalog.",
                 "Znaleziono wiele plików słownikowych. Podaj inny katalog.",
                 "Nie znaleziono pliku słownikowego.", "Nie znaleziono plików arkuszy." }, dialog.Monity);

@@ -44,6 +44,16 @@ namespace BRATANIA.Tests
                 kod.Text = "5555";
                 Assert.False(dodaj.Enabled);
                 Assert.StartsWith("Pozycji o tym kodzie kreskowym w danych arkusza nie znaleziono!", info.Text);
+
+                ((CheckBox)okno.Controls["checkBoxAddAfterRead"]).Checked = false;
+                ((CheckBox)okno.Controls["checkBoxAddZeroState"]).Checked = false;
+                kod.Text = "1001";
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(kod, new object[] { new KeyPressEventArgs((char)13) });
+                Assert.Equal("1001", kod.Text);
+                Assert.Equal(0, ds.Pozycje.FindByLP(1).StanStwierdzony);
+                dodaj.PerformClick();
+                Assert.Equal(1, ds.Pozycje.FindByLP(1).StanStwierdzony);
             }
         }
 
@@ -60,11 +70,19 @@ namespace BRATANIA.Tests
 
             string plik = Path.Combine(katalog, "ARKUSZ2.INO");
             File.WriteAllText(plik, File.ReadAllText(plik).Replace(" KodKreskowy=\"2001\"", ""));
-            using (var okno = new frmKolektor(Pomoc.Wczytaj(katalog, "ARKUSZ2.INO")))
+            var ds = Pomoc.Wczytaj(katalog, "ARKUSZ2.INO");
+            using (var okno = new frmKolektor(ds))
             {
                 okno.Show();
                 okno.Controls["textBoxCurrentBarCode"].Text = "99999";
                 Assert.StartsWith("Pozycji o tym kodzie kreskowym w danych arkusza nie znaleziono!", okno.Controls["textBoxCurrentCodeInfo"].Text);
+
+                ((CheckBox)okno.Controls["checkBoxAddZeroState"]).Checked = true;
+                okno.Controls["textBoxCurrentBarCode"].Text = "5901234123457";
+                Assert.StartsWith("Pozycji o tym kodzie kreskowym w danych arkusza nie znaleziono!", okno.Controls["textBoxCurrentCodeInfo"].Text);
+                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(okno.Controls["textBoxCurrentBarCode"], new object[] { new KeyPressEventArgs((char)13) });
+                Assert.Equal(2, ds.Pozycje.FindByLP(1).StanStwierdzony);
             }
         }
     }

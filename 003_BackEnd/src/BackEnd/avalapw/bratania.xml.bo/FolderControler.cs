@@ -135,7 +135,11 @@ namespace BRATANIA.BO
                 }
                 catch { }
             }
-            if (String.IsNullOrEmpty(dictionaryFile) && sheetFiles.Count > 0 && !FindDictInParentPath(path))
+            if (String.IsNullOrEmpty(dictionaryFile) && sheetFiles.Count == 0)
+            {
+                status = FolderControlerStatus.EmptyDirectory;
+            }
+            else if (String.IsNullOrEmpty(dictionaryFile) && sheetFiles.Count > 0 && !FindDictInParentPath(path))
             {
                 status = FolderControlerStatus.NoDictionary;
             }

@@ -22,7 +22,7 @@ namespace BRATANIA.BO
 			}
 			foreach (Char c in txIndeks.Text)
 			{
-				if (!Char.IsLetterOrDigit(c))
+				if (!Char.IsLetterOrDigit(c) || c > 127)
 				{
 					Messages.Warning("Indeks może zawierać tylko cyfry i litery (bez polskich znaków)!");
 					txIndeks.Focus();

@@ -258,10 +258,10 @@ namespace BRATANIA.WinGui
 					kodAfterConvert = Convert.ToInt32(kod).ToString().Trim();
 				} 
 				catch(OverflowException) {
-					kodAfterConvert = string.Empty;
+					kodAfterConvert = null;
 				}
 				catch(FormatException) {
-					kodAfterConvert = string.Empty;
+					kodAfterConvert = null;
 				}
 				string info = "Pozycji o tym kodzie kreskowym w danych arkusza nie znaleziono!"+
 					"\r\nMożna ją dodać korzystając z przycisku Dodaj na zakładce Spis.";
@@ -326,8 +326,8 @@ namespace BRATANIA.WinGui
 
 		private void textBoxCurrentBarCode_KeyPress(object sender, KeyPressEventArgs e)
 		{
-			// check for a press on the ENTER key and call the add code if it was pressed
-			if (e.KeyChar == (char) 13) 
+			// check for a press on the ENTER key and call the add code if it was pressed and adding after read is on
+			if (e.KeyChar == (char) 13 && checkBoxAddAfterRead.Checked) 
 			{
 				buttonAddNewCode.Invoke(new EventHandler(buttonAddNewCode_Click)); 
 			}
@@ -343,10 +343,10 @@ namespace BRATANIA.WinGui
 				kodAfterConvert = Convert.ToInt32(kod).ToString().Trim();
 			} 
 			catch(OverflowException) {
-				kodAfterConvert = string.Empty;
+				kodAfterConvert = null;
 			}
 			catch(FormatException) {
-				kodAfterConvert = string.Empty;
+				kodAfterConvert = null;
 			}
 			DataSetArkusz.PozycjeRow pozycja = null;
 			 bool czyZerowyStanStwierdzony = checkBoxAddZeroState.Checked;
@@ -356,7 +356,7 @@ namespace BRATANIA.WinGui
 			textBoxLastReadBarCode.Refresh();
 			textBoxCurrentBarCode.Focus();
 			buttonAddNewCode.Enabled = false;
-			if ( checkBoxAddAfterRead.Checked ) {
+			if ( kodAfterConvert!=null ) {
 				foreach(DataSetArkusz.PozycjeRow r in arkusz.Pozycje.Select()) {
 					if ( r.KodKreskowy.Trim()==kodAfterConvert ) {
 						pozycja = r;
