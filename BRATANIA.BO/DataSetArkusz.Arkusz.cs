@@ -698,19 +698,19 @@ namespace BRATANIA.BO {
             {
                 switch (fRow.Typ)
                 {
-                    case BRATANIA.DAO.Typ.Litera:
+                    case BRATANIA.DAO.Typ.Licznik:
                         inwSb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0:000000}", numRow.Licznik);
                         break;
-                    case BRATANIA.DAO.Typ.PoziomaKreska:
+                    case BRATANIA.DAO.Typ.Ukosnik:
                         inwSb.Append("/");
                         break;
-                    case BRATANIA.DAO.Typ.PionowaKreska:
+                    case BRATANIA.DAO.Typ.Myslnik:
                         inwSb.Append("-");
                         break;
                     case BRATANIA.DAO.Typ.RokDwaZnaki:
                         inwSb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0:00}", dataToday.Year - 2000);
                         break;
-                    case BRATANIA.DAO.Typ.RokCtyryZnaki:
+                    case BRATANIA.DAO.Typ.RokCzteryZnaki:
                         inwSb.AppendFormat(System.Globalization.CultureInfo.InvariantCulture, "{0:0000}", dataToday.Year);
                         break;
                     case BRATANIA.DAO.Typ.Miesiac:

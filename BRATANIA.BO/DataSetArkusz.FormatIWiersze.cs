@@ -11,13 +11,13 @@ namespace BRATANIA.BO {
 
             private global::System.Data.DataColumn columnTekst;
 
-            private FormatRowChangeEventHandler al;
+            private FormatRowChangeEventHandler formatRowChanging;
 
-            private FormatRowChangeEventHandler am;
+            private FormatRowChangeEventHandler formatRowChanged;
 
-            private FormatRowChangeEventHandler an;
+            private FormatRowChangeEventHandler formatRowDeleting;
 
-            private FormatRowChangeEventHandler ao;
+            private FormatRowChangeEventHandler formatRowDeleted;
 
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public FormatDataTable() {
@@ -81,44 +81,44 @@ namespace BRATANIA.BO {
             public event FormatRowChangeEventHandler FormatRowChanging {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.al += value;
+                    this.formatRowChanging += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.al -= value;
+                    this.formatRowChanging -= value;
                 }
             }
             
             public event FormatRowChangeEventHandler FormatRowChanged {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.am += value;
+                    this.formatRowChanged += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.am -= value;
+                    this.formatRowChanged -= value;
                 }
             }
             
             public event FormatRowChangeEventHandler FormatRowDeleting {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.an += value;
+                    this.formatRowDeleting += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.an -= value;
+                    this.formatRowDeleting -= value;
                 }
             }
             
             public event FormatRowChangeEventHandler FormatRowDeleted {
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.ao += value;
+                    this.formatRowDeleted += value;
                 }
                 [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.ao -= value;
+                    this.formatRowDeleted -= value;
                 }
             }
 
@@ -198,32 +198,32 @@ namespace BRATANIA.BO {
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.am != null)) {
-                    this.am(this, new FormatRowChangeEvent(((FormatRow)(e.Row)), e.Action));
+                if ((this.formatRowChanged != null)) {
+                    this.formatRowChanged(this, new FormatRowChangeEvent(((FormatRow)(e.Row)), e.Action));
                 }
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.al != null)) {
-                    this.al(this, new FormatRowChangeEvent(((FormatRow)(e.Row)), e.Action));
+                if ((this.formatRowChanging != null)) {
+                    this.formatRowChanging(this, new FormatRowChangeEvent(((FormatRow)(e.Row)), e.Action));
                 }
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.ao != null)) {
-                    this.ao(this, new FormatRowChangeEvent(((FormatRow)(e.Row)), e.Action));
+                if ((this.formatRowDeleted != null)) {
+                    this.formatRowDeleted(this, new FormatRowChangeEvent(((FormatRow)(e.Row)), e.Action));
                 }
             }
             
 			[global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.an != null)) {
-                    this.an(this, new FormatRowChangeEvent(((FormatRow)(e.Row)), e.Action));
+                if ((this.formatRowDeleting != null)) {
+                    this.formatRowDeleting(this, new FormatRowChangeEvent(((FormatRow)(e.Row)), e.Action));
                 }
             }
             
