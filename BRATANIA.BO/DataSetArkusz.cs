@@ -518,19 +518,19 @@ namespace BRATANIA.BO {
         {
             if (node.Attributes[name] == null)
                 return 0M;
-            return decimal.Parse(node.Attributes[name].Value, (global::System.IFormatProvider) global::System.Globalization.CultureInfo.InvariantCulture);
+            return decimal.Parse(node.Attributes[name].Value, global::System.Globalization.CultureInfo.InvariantCulture);
         }
 
-        public global::BRATANIA.BO.XmlImportStatus FromXml(string xmlFile, global::BRATANIA.BO.XmlImportType importType, global::BRATANIA.BO.IProgress progress)
+        public XmlImportStatus FromXml(string xmlFile, XmlImportType importType, IProgress progress)
         {
             this.xmlFile = xmlFile;
             global::System.Xml.XmlDocument xml = new global::System.Xml.XmlDocument();
-            global::BRATANIA.BO.XmlImportStatus status = this.LoadXmlDocument(xml, importType, progress);
-            if (status != global::BRATANIA.BO.XmlImportStatus.OK)
+            XmlImportStatus status = this.LoadXmlDocument(xml, importType, progress);
+            if (status != XmlImportStatus.OK)
                 return status;
             switch (importType)
             {
-                case global::BRATANIA.BO.XmlImportType.Arkusz:
+                case XmlImportType.Arkusz:
                     progress.Info = "Wczytywanie arkusza";
                     this.EnforceConstraints = false;
                     this.Inwentaryzacja.Clear();
@@ -556,9 +556,9 @@ namespace BRATANIA.BO {
                                 continue;
                         }
                     }
-                    foreach (global::BRATANIA.BO.DataSetArkusz.PozycjeRow dataRow in this.Pozycje.Select("NAZWA='-----'"))
+                    foreach (PozycjeRow dataRow in this.Pozycje.Select("NAZWA='-----'"))
                     {
-                        global::BRATANIA.BO.DataSetArkusz.IndeksyRow indeksyRow = this.Indeksy.FindByDBID(dataRow.Indeks);
+                        IndeksyRow indeksyRow = this.Indeksy.FindByDBID(dataRow.Indeks);
                         if (indeksyRow != null)
                             dataRow.Nazwa = indeksyRow.Opis;
                     }
@@ -569,10 +569,10 @@ namespace BRATANIA.BO {
                     }
                     catch
                     {
-                        global::BRATANIA.BO.Messages.Warning("Nie wszystkie wartości zawarte we wczytywanym arkuszu\nmają odzwierciedlenie w pliku słownika.\nMoże to dotyczyć kodów pomieszczeń, ksiąg inwentarzowych bądź wartości indeksów.\n\nProszę o zweryfikowanie zawartości słowników bądź arkusza!");
-                        return global::BRATANIA.BO.XmlImportStatus.GeneralError;
+                        Messages.Warning("Nie wszystkie wartości zawarte we wczytywanym arkuszu\nmają odzwierciedlenie w pliku słownika.\nMoże to dotyczyć kodów pomieszczeń, ksiąg inwentarzowych bądź wartości indeksów.\n\nProszę o zweryfikowanie zawartości słowników bądź arkusza!");
+                        return XmlImportStatus.GeneralError;
                     }
-                case global::BRATANIA.BO.XmlImportType.Slowniki:
+                case XmlImportType.Slowniki:
                     if (this.lastDictFile != xmlFile)
                     {
                         this.lastDictFile = xmlFile;
@@ -584,14 +584,13 @@ namespace BRATANIA.BO {
                         this.Pomieszczenia.FromXml(xml.DocumentElement.ChildNodes[1], progress);
                         this.Indeksy.FromXml(xml.DocumentElement.ChildNodes[2], progress);
                         this.Numeracja.FromXml(xml.DocumentElement.ChildNodes[3], progress);
-                        break;
                     }
                     break;
                 default:
                     throw new global::System.ApplicationException("Wrong export type!");
             }
             this.AcceptChanges();
-            return global::BRATANIA.BO.XmlImportStatus.OK;
+            return XmlImportStatus.OK;
         }
     }
 }

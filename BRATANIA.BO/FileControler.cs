@@ -1,6 +1,4 @@
 using System;
-using System.Windows.Forms;
-using BRATANIA.BO;
 using System.IO;
 
 namespace BRATANIA.BO

@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Windows.Forms;
 
 namespace BRATANIA.PdaGui
@@ -56,7 +55,7 @@ namespace BRATANIA.PdaGui
             System.Drawing.Color backColor = ((System.Drawing.SolidBrush)backBrush).Color;
             System.Drawing.Color foreColor = ((System.Drawing.SolidBrush)foreBrush).Color;
 
-            if (((System.Drawing.SolidBrush)foreBrush).Color != this.selFore)
+            if (foreColor != this.selFore)
             {
                 foreColor = BO.GUIControl.GetForeColor(dpv.PozycjeRow);
                 backColor = BO.GUIControl.GetBackColor(dpv.PozycjeRow);
@@ -66,8 +65,8 @@ namespace BRATANIA.PdaGui
             int rX;
             if (rightAlign)
             {
-                rWidth = Convert.ToInt32(Math.Floor(Convert.ToDouble(g.MeasureString(str, this.font).Width)));
-                rX = Convert.ToInt32(Math.Floor(Convert.ToDouble(bounds.X + bounds.Width - rWidth))) - 1;
+                rWidth = (int)Math.Floor(g.MeasureString(str, this.font).Width);
+                rX = bounds.X + bounds.Width - rWidth - 1;
             }
             else
             {

@@ -277,7 +277,6 @@ namespace BRATANIA.WinGui
 				foreach(DataSetArkusz.PozycjeRow r in arkusz.Pozycje.Select()) {
 					if ( r.KodKreskowy == kodAfterConvert ) {
 						buttonAddNewCode.Enabled = true;
-						int lp = r.LP;
 						numerInwentarzowy = r.NumerInwentarzowy;
 						nazwa = r.Nazwa;
 						indeks = r.Indeks;
@@ -327,7 +326,7 @@ namespace BRATANIA.WinGui
 		private void textBoxCurrentBarCode_KeyPress(object sender, KeyPressEventArgs e)
 		{
 			// check for a press on the ENTER key and call the add code if it was pressed and adding after read is on
-			if (e.KeyChar == (char) 13 && checkBoxAddAfterRead.Checked) 
+			if (e.KeyChar == (char)Keys.Enter && checkBoxAddAfterRead.Checked) 
 			{
 				buttonAddNewCode.Invoke(new EventHandler(buttonAddNewCode_Click)); 
 			}
@@ -365,16 +364,14 @@ namespace BRATANIA.WinGui
 				}
 				if ( pozycja==null )
 					return;
-				if ( pozycja!=null && pozycja.StanKsiegowy==0 ) {
+				if ( pozycja.StanKsiegowy==0 ) {
 					textBoxStatusInfo.Text = "Stan zerowy!";
 					textBoxStatusInfo.Refresh();
 					return;
 				}
-				if ( pozycja!=null ) {
-					pozycja.StanStwierdzony = czyZerowyStanStwierdzony?0:pozycja.StanKsiegowy;
-					textBoxStatusInfo.Text = "Został zmieniony istniejący wiersz danych!";
-					textBoxStatusInfo.Refresh();
-				}
+				pozycja.StanStwierdzony = czyZerowyStanStwierdzony?0:pozycja.StanKsiegowy;
+				textBoxStatusInfo.Text = "Został zmieniony istniejący wiersz danych!";
+				textBoxStatusInfo.Refresh();
 			} 
 		}
 		#endregion	
