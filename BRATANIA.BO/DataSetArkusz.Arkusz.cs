@@ -585,8 +585,8 @@ namespace BRATANIA.BO {
             doc.AppendChild(xmlDeclaration);
 
             var root = doc.CreateElement("root");
-            root.SetAttribute("xmlns", "http://vulcan.edu.pl");
-            root.SetAttribute("schemaLocation", "http://www.w3.org/2001/XMLSchema-instance", "http://vulcan.edu.pl");
+            root.SetAttribute("xmlns", Settings.XmlNamespace);
+            root.SetAttribute("schemaLocation", "http://www.w3.org/2001/XMLSchema-instance", Settings.XmlNamespace);
             root.SetAttribute("Typ", XmlImportType.Arkusz.ToString());
             doc.AppendChild(root);
             root.AppendChild(Inwentaryzacja.ToXml(doc));
@@ -611,7 +611,7 @@ namespace BRATANIA.BO {
                 xmlDoc.Load(lastDictFile);
 
                 var nsmgr = new System.Xml.XmlNamespaceManager(xmlDoc.NameTable);
-                nsmgr.AddNamespace("v", "http://vulcan.edu.pl");
+                nsmgr.AddNamespace("v", Settings.XmlNamespace);
 
                 if (numRows.Length > 0)
                 {

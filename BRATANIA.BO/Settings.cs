@@ -7,7 +7,7 @@ namespace BRATANIA.BO
     {
         private const string REGISTRY_PATH = @"Software\Sytarix";
         private const string REGISTRY_KEY = "SciezkaXml";
-        public const string XmlNamespace = "http://sytarix.edu.pl";
+        public const string XmlNamespace = "http://vulcan.edu.pl";
         public const string DateTimeFormat = "yyyy-MM-dd HH:mm";
         public const string DateFormat = "yyyy-MM-dd";
         public const string ApplicationName = "Edytor arkuszy inwentaryzacyjnych";
