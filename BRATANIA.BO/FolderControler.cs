@@ -139,7 +139,7 @@ namespace BRATANIA.BO
             {
                 status = FolderControlerStatus.EmptyDirectory;
             }
-            else if (String.IsNullOrEmpty(dictionaryFile) && sheetFiles.Count > 0 && !FindDictInParentPath(path))
+            else if (String.IsNullOrEmpty(dictionaryFile) && !FindDictInParentPath(path))
             {
                 status = FolderControlerStatus.NoDictionary;
             }
