@@ -768,9 +768,10 @@ namespace BRATANIA.BO {
         }
         private void GetSchemaFromResources(XmlImportType importType)
         {
-            var stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream($"BRATANIA.BO.Schemas.{importType}.xsd");
+            using (var stream = System.Reflection.Assembly.GetExecutingAssembly().GetManifestResourceStream($"BRATANIA.BO.Schemas.{importType}.xsd"))
             using (var sr = new System.IO.StreamWriter($"{importType}.xsd"))
-                sr.Write(new System.IO.StreamReader(stream).ReadToEnd());
+            using (var reader = new System.IO.StreamReader(stream))
+                sr.Write(reader.ReadToEnd());
         }
     }
 }

@@ -575,7 +575,6 @@ namespace BRATANIA.BO {
                 case XmlImportType.Slowniki:
                     if (this.lastDictFile != xmlFile)
                     {
-                        this.lastDictFile = xmlFile;
                         this.Ksiegi.Clear();
                         this.Pomieszczenia.Clear();
                         this.Indeksy.Clear();
@@ -584,6 +583,7 @@ namespace BRATANIA.BO {
                         this.Pomieszczenia.FromXml(xml.DocumentElement.ChildNodes[1], progress);
                         this.Indeksy.FromXml(xml.DocumentElement.ChildNodes[2], progress);
                         this.Numeracja.FromXml(xml.DocumentElement.ChildNodes[3], progress);
+                        this.lastDictFile = xmlFile;
                     }
                     break;
                 default:

@@ -44,8 +44,8 @@ namespace BRATANIA.BO
 
         public void Save()
         {
-            RegistryKey key = Registry.LocalMachine.OpenSubKey(REGISTRY_PATH, true);
-            key.SetValue(REGISTRY_KEY, xmlPath, RegistryValueKind.String);
+            using (RegistryKey key = Registry.LocalMachine.OpenSubKey(REGISTRY_PATH, true))
+                key.SetValue(REGISTRY_KEY, xmlPath, RegistryValueKind.String);
         }
 
         public String XmlPath

@@ -14,13 +14,13 @@ namespace BRATANIA.BO
 				txIndeks.Focus();
 				return false;
 			}
-			if (Char.IsDigit(txIndeks.Text[0]))
+			if (Char.IsDigit(indeks[0]))
 			{
 				Messages.Warning("Indeks nie może zaczynać się od cyfry!");
 				txIndeks.Focus();
 				return false;
 			}
-			foreach (Char c in txIndeks.Text)
+			foreach (Char c in indeks)
 			{
 				if (!Char.IsLetterOrDigit(c) || c > 127)
 				{

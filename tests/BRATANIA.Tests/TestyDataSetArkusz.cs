@@ -34,6 +34,21 @@ namespace BRATANIA.Tests
         }
 
         [Fact]
+        public void Import_slownikow_po_bledzie_wczytuje_ten_sam_plik_ponownie()
+        {
+            string plik = Path.Combine(Pomoc.KopiaDanych("SLOWNIKI.INO"), "SLOWNIKI.INO");
+            string dobry = File.ReadAllText(plik);
+            File.WriteAllText(plik, dobry.Replace("DBID=\"BIU\"", "DBID=\"KRZ\""));
+            var ds = new DataSetArkusz();
+            Assert.ThrowsAny<Exception>(() => ds.FromXml(plik, XmlImportType.Slowniki, new PostepTestowy()));
+
+            File.WriteAllText(plik, dobry);
+            Assert.Equal(XmlImportStatus.OK, ds.FromXml(plik, XmlImportType.Slowniki, new PostepTestowy()));
+            Assert.Equal(2, ds.Indeksy.Rows.Count);
+            Assert.Equal(1, ds.Numeracja.Rows.Count);
+        }
+
+        [Fact]
         public void Import_arkusza_wczytuje_pozycje_usuniete_i_nazwy_z_indeksu()
         {
             string katalog = Pomoc.KopiaDanych("SLOWNIKI.INO", "ARKUSZ1.INO");
@@ -154,6 +169,7 @@ namespace BRATANIA.Tests
         [InlineData("SZF", " ", false)]
         [InlineData("KRZ", "Krzesło", false)]
         [InlineData("SZF", "Szafa", true)]
+        [InlineData(" SZF ", "Szafa", true)]
         public void ValidateIndex_sprawdza_kazda_regule(string indeks, string nazwa, bool poprawny)
         {
             var ds = Pomoc.Wczytaj(Pomoc.KopiaDanych("SLOWNIKI.INO"), null);
