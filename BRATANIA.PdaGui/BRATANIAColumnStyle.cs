@@ -80,8 +80,10 @@ namespace BRATANIA.PdaGui
             }
             System.Drawing.Rectangle rect = new System.Drawing.Rectangle(rX, bounds.Y, rWidth, bounds.Height);
 
-            g.FillRectangle(new System.Drawing.SolidBrush(backColor), bounds);
-            g.DrawString(str, font, new System.Drawing.SolidBrush(foreColor), rect);
+            using (System.Drawing.Brush brush = new System.Drawing.SolidBrush(backColor))
+                g.FillRectangle(brush, bounds);
+            using (System.Drawing.Brush brush = new System.Drawing.SolidBrush(foreColor))
+                g.DrawString(str, font, brush, rect);
             
         }
     }

@@ -330,8 +330,9 @@ namespace BRATANIA.PdaGui
 
 		private void buttonDodaj_Click(object sender, EventArgs e)
 		{
-			if ( new frmNowaPozycja(dsArk).ShowDialog(this)==DialogResult.OK )
-				OdswiezWidok();
+			using (frmNowaPozycja okno = new frmNowaPozycja(dsArk))
+				if ( okno.ShowDialog(this)==DialogResult.OK )
+					OdswiezWidok();
 		}
 
 		private void buttonUsun_Click(object sender, EventArgs e)

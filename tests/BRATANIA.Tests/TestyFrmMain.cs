@@ -70,9 +70,11 @@ namespace BRATANIA.Tests
         {
             using (var okno = Otworz("A/3"))
             {
-                using (new Okno("frmNowaPozycja", o => Okno.Kontrolka<Button>(o, "buttonAnuluj").PerformClick()))
+                Form dialog = null;
+                using (new Okno("frmNowaPozycja", o => Okno.Kontrolka<Button>(dialog = o, "buttonAnuluj").PerformClick()))
                     Kliknij(okno, "buttonDodaj");
                 Assert.Equal(2, Dane(okno).Pozycje.Count);
+                Assert.True(dialog.IsDisposed);
 
                 using (var nowa = new Okno("frmNowaPozycja", o =>
                 {
