@@ -71,7 +71,11 @@ namespace BRATANIA.Tests
             using (var okno = Otworz("A/3"))
             {
                 Form dialog = null;
-                using (new Okno("frmNowaPozycja", o => Okno.Kontrolka<Button>(dialog = o, "buttonAnuluj").PerformClick()))
+                using (new Okno("frmNowaPozycja", o =>
+                {
+                    dialog = o;
+                    Okno.Kontrolka<Button>(o, "buttonAnuluj").PerformClick();
+                }))
                     Kliknij(okno, "buttonDodaj");
                 Assert.Equal(2, Dane(okno).Pozycje.Count);
                 Assert.True(dialog.IsDisposed);
